@@ -5,12 +5,13 @@ namespace br.ixvanor.produto.servico.email.teste
     public class RotinaEnvioNotificacaoCertificadoExpiradoTeste : RotinaEnvioEmailBaseTeste
     {
         /// <summary>
-        /// Passes unless the expired certificate routine throws; no result is asserted.
+        /// Asserts that only the expired certificate is announced, to its user.
         /// </summary>
         [TestMethod]
         public void RotinaEnvioNotificacaoCertificadoExpirado()
         {
             new RotinaEnvioNotificacaoCertificadoExpirado().ExecutarRotina();
+            ConferirDestinatarios("ana@x.com", "rh@x.com");
         }
     }
 }

@@ -5,13 +5,13 @@ namespace br.ixvanor.produto.servico.email.teste
     public class RotinaEnvioEmailAvaliacaoEficaciaTeste : RotinaEnvioEmailBaseTeste
     {
         /// <summary>
-        /// There is no assertion, so this test fails only when the evaluation routine throws an
-        /// exception.
+        /// The evaluation reminder goes to the manager, and to none for a user without one.
         /// </summary>
         [TestMethod]
         public void RotinaEnvioEmailAvaliacaoEficacia()
         {
             new RotinaEnvioEmailAvaliacaoEficacia().ExecutarRotina();
+            ConferirDestinatarios("carla@x.com", "rh@x.com");
         }
     }
 }

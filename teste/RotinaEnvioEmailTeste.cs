@@ -7,12 +7,13 @@ namespace br.ixvanor.produto.servico.email.teste
     public class RotinaEnvioEmailTeste : RotinaEnvioEmailBaseTeste
     {
         /// <summary>
-        /// Runs the general send routine and passes unless it throws; no sent email is checked.
+        /// Runs the general send routine and asserts that the queued message went out.
         /// </summary>
         [TestMethod]
         public void DeveEnviarOsEmails()
         {
             new RotinaEnvioEmail().ExecutarRotina();
+            ConferirDestinatarios("rh@x.com");
         }
     }
 }

@@ -6,12 +6,13 @@ namespace br.ixvanor.produto.servico.email.teste
     public class RotinaEnvioNotificacaoAvaliacaoPendenteTeste : RotinaEnvioEmailBaseTeste
     {
         /// <summary>
-        /// Passes unless the pending evaluation routine throws; its sends are not checked.
+        /// Asserts who received the pending evaluation reminders.
         /// </summary>
         [TestMethod]
         public void RotinaEnvioNotificacaoAvaliacaoPendente()
         {
             new RotinaEnvioNotificacaoAvaliacaoPendente().ExecutarRotina();
+            ConferirDestinatarios("ana@x.com", "rh@x.com");
         }
     }
 }

@@ -9,6 +9,10 @@ namespace br.ixvanor.produto.servico.email.teste
         public void RotinaEnvioEmailComunicadosTrilha()
         {
             new RotinaEnvioEmailComunicadosTrilha().ExecutarRotina();
+            ConferirDestinatarios("ana@x.com", "bruno@x.com", "rh@x.com");
+            // A second run sends nothing again.
+            new RotinaEnvioEmailComunicadosTrilha().ExecutarRotina();
+            ConferirDestinatarios("ana@x.com", "bruno@x.com", "rh@x.com");
         }
         /// <summary>
         /// Same routine class as the bulk test below, but this one runs the single-run path,
@@ -18,6 +22,7 @@ namespace br.ixvanor.produto.servico.email.teste
         public void RotinaEnvioEmailComunicadosTrilhaMandatoria()
         {
             new RotinaEnvioEmailComunicadosTrilhaMandatoria().ExecutarRotina();
+            ConferirDestinatarios("ana@x.com", "bruno@x.com", "carla@x.com", "rh@x.com");
         }
         /// <summary>
         /// Runs ExecutarRotinaBulk on the mandatory routine, so the bulk path is tested apart from
@@ -27,6 +32,7 @@ namespace br.ixvanor.produto.servico.email.teste
         public void RotinaEnvioEmailComunicadosTrilhaMandatoriaBulk()
         {
             new RotinaEnvioEmailComunicadosTrilhaMandatoria().ExecutarRotinaBulk();
+            ConferirDestinatarios("ana@x.com, bruno@x.com, carla@x.com", "rh@x.com");
         }
     }
 }

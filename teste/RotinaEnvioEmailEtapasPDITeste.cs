@@ -9,6 +9,7 @@ namespace br.ixvanor.produto.servico.email.teste
         {            
             // The routine class is RotinaEtapasPDI, a name without the RotinaEnvioEmail prefix.
             new RotinaEtapasPDI().ExecutarRotina();
+            ConferirDestinatarios("ana@x.com", "bruno@x.com", "rh@x.com");
         }
     }
 }

@@ -12,6 +12,7 @@ namespace br.ixvanor.produto.servico.email.teste
             // The test name speaks of renewal, but it runs the service that notifies managers of
             // certificate expiry.
             new ServicoRotinaEnvioEmailNotificarGestoresExpiracaoCertificado().ExecutarRotina();
+            ConferirDestinatarios("carla@x.com", "rh@x.com");
         }
     }
 }

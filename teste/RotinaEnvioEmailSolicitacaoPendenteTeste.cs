@@ -6,12 +6,13 @@ namespace br.ixvanor.produto.servico.email.teste
     public class RotinaEnvioEmailSolicitacaoPendenteTeste : RotinaEnvioEmailBaseTeste
     {        
         /// <summary>
-        /// Passes unless the pending request routine throws; no outcome is asserted.
+        /// The pending request goes to the manager, and to none for a user without one.
         /// </summary>
         [TestMethod]
         public void RotinaEnvioEmailSolicitacaoPendente()
         {
             new RotinaEnvioEmailSolicitacaoPendente().ExecutarRotina();
+            ConferirDestinatarios("carla@x.com", "rh@x.com");
         }
     }
 }

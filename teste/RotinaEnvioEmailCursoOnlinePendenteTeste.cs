@@ -5,13 +5,13 @@ namespace br.ixvanor.produto.servico.email.teste
     public class RotinaEnvioEmailCursoOnlinePendenteTeste : RotinaEnvioEmailBaseTeste
     {
         /// <summary>
-        /// Passes unless the pending online course routine throws; nothing about the result is
-        /// asserted.
+        /// Asserts who received the pending online course reminders.
         /// </summary>
         [TestMethod]
         public void RotinaEnvioEmailCursoOnlinePendente()
         {
             new RotinaEnvioEmailCursoOnlinePendente().ExecutarRotina();
+            ConferirDestinatarios("ana@x.com", "rh@x.com");
         }
     }
 }

@@ -5,7 +5,7 @@ namespace br.ixvanor.produto.servico.email.teste
 {
     /// <summary>
     /// Inherits the base class so configuration is initialized before this test runs; the test has
-    /// no assertion and passes unless the routine throws.
+    /// one assertion: who received what the routine sent.
     /// </summary>
     [TestClass]
     public class RotinaEmailNotificacoesPATTeste : RotinaEnvioEmailBaseTeste
@@ -16,6 +16,7 @@ namespace br.ixvanor.produto.servico.email.teste
             // Uses the service class from the MensagemEmail namespace, not a Rotina class like the
             // other tests.
             new ServicoRotinaEnvioEmailNotificacoesPAT().ExecutarRotina();
+            ConferirDestinatarios("ana@x.com", "rh@x.com");
         }
     }
 }

@@ -5,13 +5,13 @@ namespace br.ixvanor.produto.servico.email.teste
     public class RotinaEnvioEmailCobrancaEmailTrilhaTeste : RotinaEnvioEmailBaseTeste
     {
         /// <summary>
-        /// Runs the learning-path reminder routine with no assertion, so only an exception fails
-        /// it.
+        /// Runs the learning-path reminder routine and asserts who received it.
         /// </summary>
         [TestMethod]
         public void RotinaEnvioEmailCobrancaEmailTrilha()
         {
             new RotinaEnvioEmailCobrancaEmailTrilha().ExecutarRotina();
+            ConferirDestinatarios("ana@x.com", "rh@x.com");
         }
     }
 }

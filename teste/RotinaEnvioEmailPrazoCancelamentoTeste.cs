@@ -5,12 +5,13 @@ namespace br.ixvanor.produto.servico.email.teste
     public class RotinaEnvioEmailPrazoCancelamentoTeste : RotinaEnvioEmailBaseTeste
     {
         /// <summary>
-        /// Passes unless the cancellation deadline routine throws; nothing else is checked.
+        /// Asserts who received the cancellation deadline reminders.
         /// </summary>
         [TestMethod]
         public void RotinaEnvioEmailPrazoCancelamento()
         {
             new RotinaEnvioEmailPrazoCancelamento().ExecutarRotina();
+            ConferirDestinatarios("bruno@x.com", "rh@x.com");
         }
     }
 }
